@@ -1,0 +1,17 @@
+using Teamcenter.Soa;
+using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Common;
+using Teamcenter.Soa.Exceptions;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+
+namespace Teamcenter.Services.Loose.Core._2010_04.DataManagement
+{
+    /// <summary>
+    /// ServiceData starts null, and Results starts empty.
+    /// </summary>
+    public class LocalizableStatusResponse
+    {
+        public Teamcenter.Soa.Client.Model.ServiceData ServiceData;
+        public LocalizableStatusOutput[] Results =  {  };
+    }
+}

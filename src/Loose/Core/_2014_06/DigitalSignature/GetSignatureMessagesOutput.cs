@@ -1,0 +1,13 @@
+using Teamcenter.Soa.Client.Model;
+
+namespace Teamcenter.Services.Loose.Core._2014_06.DigitalSignature
+{
+    public class GetSignatureMessagesOutput
+    {
+		/// <summary>
+		/// Has no initializer, so it stays null until assigned.
+		/// </summary>
+		public ModelObject		    TargetObject;
+        public string			    Message="";
+    }
+}
