@@ -28,8 +28,8 @@ namespace Teamcenter.Schemas.Internal.Core._2010_04.Structuremanagement
     {
         public string AssociationType { get; set; }
         public void setAssociationType(string value) { AssociationType = value; }
-        public IList Bomlines { get; set; } = new ArrayList();
-        public void setBomlines(IList value) { Bomlines = value; }
+        public ArrayList Bomlines { get; set; } = new ArrayList();
+        public void setBomlines(ArrayList value) { Bomlines = value; }
         public int NumLevels { get; set; }
         public void setNumLevels(int value) { NumLevels = value; }
     }

@@ -110,3 +110,22 @@ namespace Teamcenter.Soa.Internal.Client.Model
         }
     }
 }
+
+namespace Teamcenter.Soa.Internal.Client.Model
+{
+    /// <summary>Dates go to the wire as round-trip text; an empty wire date is DateTime.MinValue.</summary>
+    public static class TcServerDate
+    {
+        public static string ToWire(System.DateTime local)
+        {
+            return local.ToString("o", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        public static System.DateTime ToLocal(string wire)
+        {
+            if (string.IsNullOrEmpty(wire))
+                return System.DateTime.MinValue;
+            return System.DateTime.Parse(wire, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind);
+        }
+    }
+}

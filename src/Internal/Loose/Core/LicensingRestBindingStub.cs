@@ -188,7 +188,7 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			wire.setHostName( (String) local.HostName );
 			// PortNumber is sent as an int with no range check here.
 			wire.setPortNumber( (int) local.PortNumber );
-			wire.setProtocol( (String) local.Protocol );
+			wire.setProtocol( (int) local.Protocol );
 			return wire;
 		}
 		public static Teamcenter.Services.Internal.Loose.Core._2014_10.Licensing.LicenseServerInput toLocal( 

@@ -27,6 +27,10 @@ namespace Teamcenter.Services.Internal.Loose.Core
 	        }
 	    }
     
+        public abstract _2013_05PresentationManagement.GetSharedCommonClientFilesResponse GetSharedCommonClientFiles( string[] PrefNames );
+
+        public abstract _2013_05PresentationManagement.GetStylesheetResponse GetStylesheet( _2013_05PresentationManagement.GetStylesheetPref Pref, _2013_05PresentationManagement.StylesheetInputData[] InputData );
+
         protected PresentationManagementService() {}
 
     }
