@@ -211,7 +211,7 @@ _2015_07.DataManagement.DataManagement
         /// CreateDatasetsResponse types, so callers must qualify the namespace when naming the
         /// result.
         /// </summary>
-        public abstract _2010_04.DataManagement.CreateDatasetsResponse CreateDatasets(DatasetInfo[] Input);
+        public abstract _2010_04.DataManagement.CreateDatasetsResponse CreateDatasets(_2010_04.DataManagement.DatasetInfo[] Input);
 
         public abstract GetDatasetCreationRelatedInfoResponse2 GetDatasetCreationRelatedInfo2(string TypeName, ModelObject ParentObject);
 
