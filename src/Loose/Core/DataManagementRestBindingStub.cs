@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Internal.Client;
 using Teamcenter.Soa.Internal.Client.Model;
+using WireDM = Teamcenter.Schemas.Core._2008_06.Datamanagement;
 
 namespace Teamcenter.Services.Loose.Core
 {
@@ -57,6 +59,131 @@ namespace Teamcenter.Services.Loose.Core
             restSender = connection.Sender;
             modelManager = (PopulateModel)connection.ModelManager;
         }
+
+        #region Type Converters
+
+        private static Teamcenter.Schemas.Soa._2006_03.Base.ModelObject toWire(Teamcenter.Soa.Client.Model.ModelObject local)
+        {
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wire = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            wire.setUid(local == null ? Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID : local.Uid);
+            return wire;
+        }
+
+        public static WireDM.DeepCopyData toWire(_2008_06.DataManagement.DeepCopyData local)
+        {
+            WireDM.DeepCopyData wire = new WireDM.DeepCopyData();
+            wire.setAction(local.Action);
+            wire.setIsTargetPrimary(local.IsTargetPrimary);
+            wire.setIsRequired(local.IsRequired);
+            wire.setCopyRelations(local.CopyRelations);
+            wire.setOtherSideObjectTag(toWire(local.OtherSideObjectTag));
+            wire.setRelationTypeName(local.RelationTypeName);
+            wire.setNewName(local.NewName);
+            return wire;
+        }
+
+        public static WireDM.MasterFormPropertiesInfo toWire(_2008_06.DataManagement.MasterFormPropertiesInfo local)
+        {
+            WireDM.MasterFormPropertiesInfo wire = new WireDM.MasterFormPropertiesInfo();
+            wire.setForm(toWire(local.Form));
+            ArrayList propertyValueInfo = new ArrayList();
+            for (int i = 0; i < local.PropertyValueInfo.Length; i++)
+            {
+                WireDM.PropertyNameValueInfo nameValue = new WireDM.PropertyNameValueInfo();
+                nameValue.setPropertyName(local.PropertyValueInfo[i].PropertyName);
+                nameValue.setPropertyValues(new ArrayList(local.PropertyValueInfo[i].PropertyValues));
+                propertyValueInfo.Add(nameValue);
+            }
+            wire.setPropertyValueInfo(propertyValueInfo);
+            return wire;
+        }
+
+        private static ArrayList toWire(_2008_06.DataManagement.DeepCopyData[] local)
+        {
+            ArrayList wire = new ArrayList();
+            for (int i = 0; i < local.Length; i++)
+            {
+                wire.Add(toWire(local[i]));
+            }
+            return wire;
+        }
+
+        public static WireDM.ReviseInfo toWire(_2008_06.DataManagement.ReviseInfo local)
+        {
+            WireDM.ReviseInfo wire = new WireDM.ReviseInfo();
+            wire.setClientId(local.ClientId);
+            wire.setBaseItemRevision(toWire(local.BaseItemRevision));
+            wire.setNewRevId(local.NewRevId);
+            wire.setName(local.Name);
+            wire.setDescription(local.Description);
+            wire.setDeepCopyInfo(toWire(local.DeepCopyInfo));
+            wire.setNewItemRevisionMasterProperties(toWire(local.NewItemRevisionMasterProperties));
+            return wire;
+        }
+
+        public static WireDM.SaveAsNewItemInfo toWire(_2008_06.DataManagement.SaveAsNewItemInfo local)
+        {
+            WireDM.SaveAsNewItemInfo wire = new WireDM.SaveAsNewItemInfo();
+            wire.setClientId(local.ClientId);
+            wire.setBaseItemRevision(toWire(local.BaseItemRevision));
+            wire.setNewItemId(local.NewItemId);
+            wire.setNewRevId(local.NewRevId);
+            wire.setName(local.Name);
+            wire.setDescription(local.Description);
+            wire.setDeepCopyInfo(toWire(local.DeepCopyInfo));
+            wire.setNewItemMasterProperties(toWire(local.NewItemMasterProperties));
+            wire.setNewItemRevisionMasterProperties(toWire(local.NewItemRevisionMasterProperties));
+            return wire;
+        }
+
+        private static _2008_06.DataManagement.RelatedObjectInfo[] toLocal(IList wire, PopulateModel modelManager)
+        {
+            _2008_06.DataManagement.RelatedObjectInfo[] local = new _2008_06.DataManagement.RelatedObjectInfo[wire.Count];
+            for (int i = 0; i < wire.Count; i++)
+            {
+                WireDM.RelatedObjectInfo related = (WireDM.RelatedObjectInfo)wire[i];
+                local[i] = new _2008_06.DataManagement.RelatedObjectInfo();
+                local[i].Action = related.getAction();
+                local[i].IsSecondary = related.getIsSecondary();
+                local[i].RelatedObject = modelManager.LoadObjectData(related.getRelatedObject());
+            }
+            return local;
+        }
+
+        public static _2008_06.DataManagement.ReviseResponse2 toLocal(WireDM.ReviseResponse2 wire, PopulateModel modelManager)
+        {
+            _2008_06.DataManagement.ReviseResponse2 local = new _2008_06.DataManagement.ReviseResponse2();
+            local.ServiceData = modelManager.LoadServiceData(wire.getServiceData());
+            foreach (WireDM.ReviseOutputMap entry in wire.getReviseOutputMap())
+            {
+                WireDM.ReviseOutput value = entry.getValue();
+                _2008_06.DataManagement.ReviseOutput output = new _2008_06.DataManagement.ReviseOutput();
+                output.NewItemRev = modelManager.LoadObjectData(value.getNewItemRev());
+                output.RelatedObjects = toLocal(value.getRelatedObjects(), modelManager);
+                string clientId = entry.getKey();
+                local.ReviseOutputMap.Add(clientId, output);
+            }
+            return local;
+        }
+
+        public static _2008_06.DataManagement.SaveAsNewItemResponse2 toLocal(WireDM.SaveAsNewItemResponse2 wire, PopulateModel modelManager)
+        {
+            _2008_06.DataManagement.SaveAsNewItemResponse2 local = new _2008_06.DataManagement.SaveAsNewItemResponse2();
+            local.ServiceData = modelManager.LoadServiceData(wire.getServiceData());
+            foreach (WireDM.SaveAsOutputMap entry in wire.getSaveAsOutputMap())
+            {
+                WireDM.SaveAsNewItemOutput2 value = entry.getValue();
+                _2008_06.DataManagement.SaveAsNewItemOutput2 output = new _2008_06.DataManagement.SaveAsNewItemOutput2();
+                output.NewItem = modelManager.LoadObjectData(value.getNewItem());
+                output.NewItemRev = modelManager.LoadObjectData(value.getNewItemRev());
+                output.RelatedObjects = toLocal(value.getRelatedObjects(), modelManager);
+                string clientId = entry.getKey();
+                local.SaveAsOutputMap.Add(clientId, output);
+            }
+            return local;
+        }
+
+        #endregion
 
         public override Teamcenter.Soa.Client.Model.ServiceData SetDisplayProperties(Teamcenter.Soa.Client.Model.ModelObject[] Objects, System.Collections.Hashtable Attributes)
         {
