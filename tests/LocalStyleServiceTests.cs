@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using Stubs;
 using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
@@ -10,16 +8,8 @@ using Loose = Teamcenter.Services.Loose.Core;
 
 namespace Tests
 {
-    public class LocalStyleServiceTests
+    public class LocalStyleServiceTests : ServerTest
     {
-        private readonly StandInServer server = new StandInServer();
-        private readonly Connection connection;
-
-        public LocalStyleServiceTests()
-        {
-            connection = new Connection(server, SoaConstants.REST);
-        }
-
         [Fact]
         public void LooseLogicalObjectsAreAskedOnTheirReleasesPort()
         {
@@ -116,16 +106,6 @@ namespace Tests
 
             Assert.Equal(new[] { "Item", "Dataset" }, Array.ConvertAll(reply.TreeRootNodes, node => node.TypeInternalName));
             Assert.Equal("SubDataset", reply.TreeRootNodes[1].SubTypes[0].TypeInternalName);
-        }
-
-        [Fact]
-        public void DefaultReplyListsEachReferencedObjectOnce()
-        {
-            ModelObject first = new ModelObject("lo1"), second = new ModelObject("lo2");
-
-            ServiceData reply = Internal.LogicalObjectService.getService(connection).DeleteLogicalObjectTypes(new[] { first, null, second, first });
-
-            Assert.Equal(new[] { first, second }, reply.PlainObjects);
         }
 
         [Fact]

@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using Stubs;
 using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
@@ -12,14 +10,13 @@ using Wire = Teamcenter.Schemas.Internal.Core._2010_04.Structuremanagement;
 
 namespace Tests
 {
-    public class StructureManagementTests
+    public class StructureManagementTests : ServerTest
     {
         private const string Port = "Internal-Core-2010-04-StructureManagement";
-        private readonly StandInServer server = new StandInServer();
 
         private static Wire.InvalidAssociation Failure(string primary, string secondary)
         {
-            return new Wire.InvalidAssociation { AssociationType = "TC_Assoc", Primary = new Base.ModelObject { Uid = primary }, Secondary = new Base.ModelObject { Uid = secondary }, Relation = new Base.ModelObject { Uid = NullModelObject.NULL_ID }, Reason = "gone" };
+            return new Wire.InvalidAssociation { AssociationType = "TC_Assoc", Primary = Wire(primary), Secondary = Wire(secondary), Relation = Wire(NullModelObject.NULL_ID), Reason = "gone" };
         }
 
         private Internal._2010_04.StructureManagement.ValidateInStructureAssociationsResponse Validate(Connection connection)
@@ -37,17 +34,15 @@ namespace Tests
                 foreach (Base.ModelObject line in input.Bomlines)
                     if (line.Uid != NullModelObject.NULL_ID)
                         response.FailedAssociations.Add(Failure("part", line.Uid));
-                response.ServiceData.Updated.Add(new Base.ModelObject { Uid = "part" });
+                response.ServiceData.Updated.Add(Wire("part"));
                 return response;
             });
-            Connection connection = new Connection(server, SoaConstants.REST);
-
             var reply = Internal.StructureManagementService.getService(connection).ValidateInStructureAssociations("TC_Assoc", new[] { new ModelObject("line1"), null, new ModelObject("line2") }, 2);
 
             var sent = (Wire.ValidateInStructureAssociationsInput)Assert.Single(server.Calls).Request;
             Assert.Equal("TC_Assoc", sent.AssociationType);
             Assert.Equal(2, sent.NumLevels);
-            Assert.Equal(new[] { "line1", NullModelObject.NULL_ID, "line2" }, Array.ConvertAll(new ArrayList(sent.Bomlines).ToArray(), line => ((Base.ModelObject)line).Uid));
+            Assert.Equal(new[] { "line1", NullModelObject.NULL_ID, "line2" }, Uids(sent.Bomlines));
             Assert.Equal(new[] { "line1", "line2" }, Array.ConvertAll(reply.FailedAssociations, failure => failure.Secondary.Uid));
             Assert.Same(reply.FailedAssociations[0].Primary, reply.FailedAssociations[1].Primary);
             Assert.Same(reply.FailedAssociations[0].Primary, Assert.Single(reply.ServiceData.UpdatedObjects));
@@ -60,7 +55,7 @@ namespace Tests
         {
             server.Handle(Port, "ValidateInStructureAssociations", request => new Fault("no such association type"));
 
-            var thrown = Assert.Throws<Fault>(() => Validate(new Connection(server, SoaConstants.REST)));
+            var thrown = Assert.Throws<Fault>(() => Validate(connection));
 
             Assert.Equal("no such association type", thrown.Message);
         }
@@ -74,7 +69,7 @@ namespace Tests
                 response.FailedAssociations.Add(Failure("part", "line1"));
                 return response;
             });
-            Connection caching = new Connection(server, SoaConstants.REST), plain = new Connection(server, SoaConstants.REST);
+            Connection caching = new Connection(server, SoaConstants.REST), plain = connection;
             caching.SetOption(Connection.OPT_CACHE_MODEL_OBJECTS, "true");
             plain.SetOption(Connection.OPT_CACHE_MODEL_OBJECTS, "TRUE");
 
