@@ -35,7 +35,7 @@ namespace Stubs
 
         public object Invoke(int requestId, string port, string operation, object request, Type replyType, Type[] faultTypes)
         {
-            object reply = Receive(requestId, port, operation, request, replyType);
+            object reply = Receive(requestId, port, operation, request, replyType, true);
             if (reply is Exception fault)
             {
                 if (faultTypes != null && Array.Exists(faultTypes, type => type.IsInstanceOfType(fault)))
@@ -47,18 +47,18 @@ namespace Stubs
 
         public object Invoke2(int requestId, string port, string operation, Type interfaceType, object[] args)
         {
-            object reply = Receive(requestId, port, operation, args, Operation(interfaceType, operation, args).ReturnType);
+            object reply = Receive(requestId, port, operation, args, Operation(interfaceType, operation, args).ReturnType, false);
             if (reply is Exception fault)
                 throw fault;
             return reply;
         }
 
-        private object Receive(int requestId, string port, string operation, object request, Type replyType)
+        private object Receive(int requestId, string port, string operation, object request, Type replyType, bool wireStyle)
         {
             Calls.Add(new Call { RequestId = requestId, Port = port, Operation = operation, Request = request });
             if (handlers.TryGetValue(port + "/" + operation, out Func<object, object> handler))
                 return handler(request);
-            return DefaultReply(request, replyType);
+            return DefaultReply(request, replyType, wireStyle);
         }
 
         private static MethodInfo Operation(Type interfaceType, string operation, object[] args)
@@ -77,12 +77,13 @@ namespace Stubs
             throw new MissingMethodException(interfaceType.FullName, operation);
         }
 
-        private static object DefaultReply(object request, Type replyType)
+        /// <summary>A wire-style call (Invoke) gets wire service data, a local-style call (Invoke2) client service data.</summary>
+        private static object DefaultReply(object request, Type replyType, bool wireStyle)
         {
             List<object> referenced = new List<object>();
             References(request, referenced, new HashSet<string>(), new HashSet<object>(ReferenceEqualityComparer.Instance));
             object serviceData;
-            if (typeof(Wire.ServiceData).IsAssignableFrom(replyType) || HasMember(replyType, typeof(Wire.ServiceData)))
+            if (wireStyle)
             {
                 Wire.ServiceData wire = new Wire.ServiceData();
                 foreach (object reference in referenced)
@@ -93,7 +94,7 @@ namespace Stubs
             {
                 ServiceData local = new ServiceData();
                 foreach (object reference in referenced)
-                    local.PlainObjects.Add(reference as ModelObject ?? new ModelObject(Uid(reference)));
+                    local.PlainObjects.Add((ModelObject)reference);
                 serviceData = local;
             }
             if (replyType.IsInstanceOfType(serviceData))
@@ -106,17 +107,6 @@ namespace Stubs
                 if (property.CanWrite && property.PropertyType.IsInstanceOfType(serviceData))
                     property.SetValue(reply, serviceData);
             return reply;
-        }
-
-        private static bool HasMember(Type type, Type memberType)
-        {
-            foreach (FieldInfo field in type.GetFields())
-                if (field.FieldType == memberType)
-                    return true;
-            foreach (PropertyInfo property in type.GetProperties())
-                if (property.PropertyType == memberType)
-                    return true;
-            return false;
         }
 
         private static string Uid(object reference)

@@ -76,12 +76,13 @@ namespace Teamcenter.Soa.Internal.Client.Model
         /// <summary>The client object of the wire object's uid, made on first sight; none for null or NULL_ID.</summary>
         public ModelObject LoadObjectData(Wire.ModelObject wire)
         {
-            if (wire == null || wire.getUid() == null || wire.getUid() == NullModelObject.NULL_ID)
+            string uid = wire?.getUid();
+            if (uid == null || uid == NullModelObject.NULL_ID)
                 return null;
-            if (!store.TryGetValue(wire.getUid(), out ModelObject local))
+            if (!store.TryGetValue(uid, out ModelObject local))
             {
-                local = new ModelObject(wire.getUid());
-                store[wire.getUid()] = local;
+                local = new ModelObject(uid);
+                store[uid] = local;
             }
             return local;
         }
