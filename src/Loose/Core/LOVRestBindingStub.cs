@@ -790,8 +790,8 @@ namespace Teamcenter.Services.Loose.Core
                 local.DependentPropNames[j] = Convert.ToString(list1[j]);
             }
 
-            // Updated values come back as a LOVData for the dependent properties that needed new
-            // values.
+            // Updated values come back as a LOVValueRow for the dependent properties that needed
+            // new values.
             local.UpdatedPropValues = toLocal(wire.getUpdatedPropValues(), modelManager);
             return local;
         }
