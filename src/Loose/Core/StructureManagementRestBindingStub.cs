@@ -4,9 +4,7 @@ using System.Collections;
 using Teamcenter.Schemas.Soa._2006_03.Base;
 
 using Teamcenter.Services.Loose.Core._2008_06.StructureManagement;
-using StructureManagementService = Teamcenter.Services.Loose.Core.StructureManagementService;
-using ConnectionClass = Teamcenter.Soa.Client.Connection;
-using PopulateModelClass = Teamcenter.Soa.Internal.Client.Model.PopulateModel;
+using Teamcenter.Soa.Internal.Client.Model;
 
 namespace Teamcenter.Services.Loose.Core
 {
@@ -43,7 +41,7 @@ namespace Teamcenter.Services.Loose.Core
         /// <summary>
         /// Only ServiceData comes back for a create, so the created objects are reached through it.
         /// </summary>
-        public static CreateInStructureAssociationResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.CreateInStructureAssociationResponse wire,  PopulateModelClass modelManager)
+        public static CreateInStructureAssociationResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.CreateInStructureAssociationResponse wire,  PopulateModel modelManager)
         {
             CreateInStructureAssociationResponse local = new CreateInStructureAssociationResponse();
             local.ServiceData = modelManager.LoadServiceData(wire.getServiceData());
@@ -57,26 +55,26 @@ namespace Teamcenter.Services.Loose.Core
         public static Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetPrimariesOfInStructureAssociationInfo toWire(GetPrimariesOfInStructureAssociationInfo local)
         {
             Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetPrimariesOfInStructureAssociationInfo wire = new Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetPrimariesOfInStructureAssociationInfo();
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar2 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireSecondary = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.Secondary == null)
             {
-                wireVar2.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wireSecondary.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar2.setUid(local.Secondary.Uid);
+                wireSecondary.setUid(local.Secondary.Uid);
             }
-            wire.setSecondary(wireVar2);
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar3 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            wire.setSecondary(wireSecondary);
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireContextBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.ContextBOMLine == null)
             {
-                wireVar3.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wireContextBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar3.setUid(local.ContextBOMLine.Uid);
+                wireContextBOMLine.setUid(local.ContextBOMLine.Uid);
             }
-            wire.setContextBOMLine(wireVar3);
+            wire.setContextBOMLine(wireContextBOMLine);
             wire.setAssociationType(local.AssociationType);
             return wire;
         }
@@ -85,7 +83,7 @@ namespace Teamcenter.Services.Loose.Core
         /// Objects are resolved through the model manager, so a uid the store already holds maps
         /// onto the same client object.
         /// </summary>
-        public static GetPrimariesOfInStructureAssociationInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetPrimariesOfInStructureAssociationInfo wire,  PopulateModelClass modelManager)
+        public static GetPrimariesOfInStructureAssociationInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetPrimariesOfInStructureAssociationInfo wire,  PopulateModel modelManager)
         {
             GetPrimariesOfInStructureAssociationInfo local = new GetPrimariesOfInStructureAssociationInfo();
             local.Secondary = modelManager.LoadObjectData(wire.getSecondary());
@@ -98,7 +96,7 @@ namespace Teamcenter.Services.Loose.Core
         /// The local array is sized from the wire list; an empty reply gives an empty array, never
         /// null.
         /// </summary>
-        public static GetPrimariesOfInStructureAssociationResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetPrimariesOfInStructureAssociationResponse wire,  PopulateModelClass modelManager)
+        public static GetPrimariesOfInStructureAssociationResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetPrimariesOfInStructureAssociationResponse wire,  PopulateModel modelManager)
         {
             GetPrimariesOfInStructureAssociationResponse local = new GetPrimariesOfInStructureAssociationResponse();
             local.ServiceData = modelManager.LoadServiceData(wire.getServiceData());
@@ -115,31 +113,31 @@ namespace Teamcenter.Services.Loose.Core
         public static Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetSecondariesOfInStructureAssociationInfo toWire(GetSecondariesOfInStructureAssociationInfo local)
         {
             Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetSecondariesOfInStructureAssociationInfo wire = new Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetSecondariesOfInStructureAssociationInfo();
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar2 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wirePrimaryBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.PrimaryBOMLine == null)
             {
-                wireVar2.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wirePrimaryBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar2.setUid(local.PrimaryBOMLine.Uid);
+                wirePrimaryBOMLine.setUid(local.PrimaryBOMLine.Uid);
             }
-            wire.setPrimaryBOMLine(wireVar2);
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar3 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            wire.setPrimaryBOMLine(wirePrimaryBOMLine);
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireContextBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.ContextBOMLine == null)
             {
-                wireVar3.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wireContextBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar3.setUid(local.ContextBOMLine.Uid);
+                wireContextBOMLine.setUid(local.ContextBOMLine.Uid);
             }
-            wire.setContextBOMLine(wireVar3);
+            wire.setContextBOMLine(wireContextBOMLine);
             wire.setAssociationType(local.AssociationType);
             return wire;
         }
 
-        public static GetSecondariesOfInStructureAssociationInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetSecondariesOfInStructureAssociationInfo wire,  PopulateModelClass modelManager)
+        public static GetSecondariesOfInStructureAssociationInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetSecondariesOfInStructureAssociationInfo wire,  PopulateModel modelManager)
         {
             GetSecondariesOfInStructureAssociationInfo local = new GetSecondariesOfInStructureAssociationInfo();
             local.PrimaryBOMLine = modelManager.LoadObjectData(wire.getPrimaryBOMLine());
@@ -148,7 +146,7 @@ namespace Teamcenter.Services.Loose.Core
             return local;
         }
 
-        public static GetSecondariesOfInStructureAssociationResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetSecondariesOfInStructureAssociationResponse wire,  PopulateModelClass modelManager)
+        public static GetSecondariesOfInStructureAssociationResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.GetSecondariesOfInStructureAssociationResponse wire,  PopulateModel modelManager)
         {
             GetSecondariesOfInStructureAssociationResponse local = new GetSecondariesOfInStructureAssociationResponse();
             local.ServiceData = modelManager.LoadServiceData(wire.getServiceData());
@@ -168,49 +166,49 @@ namespace Teamcenter.Services.Loose.Core
         public static Teamcenter.Schemas.Core._2008_06.Structuremanagement.InStructureAssociationInfo toWire(InStructureAssociationInfo local)
         {
             Teamcenter.Schemas.Core._2008_06.Structuremanagement.InStructureAssociationInfo wire = new Teamcenter.Schemas.Core._2008_06.Structuremanagement.InStructureAssociationInfo();
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar2 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wirePrimaryBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.PrimaryBOMLine == null)
             {
-                wireVar2.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wirePrimaryBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar2.setUid(local.PrimaryBOMLine.Uid);
+                wirePrimaryBOMLine.setUid(local.PrimaryBOMLine.Uid);
             }
-            wire.setPrimaryBOMLine(wireVar2);
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar3 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            wire.setPrimaryBOMLine(wirePrimaryBOMLine);
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireContextBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.ContextBOMLine == null)
             {
-                wireVar3.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wireContextBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar3.setUid(local.ContextBOMLine.Uid);
+                wireContextBOMLine.setUid(local.ContextBOMLine.Uid);
             }
-            wire.setContextBOMLine(wireVar3);
+            wire.setContextBOMLine(wireContextBOMLine);
 
-            ArrayList wireVar6 = new ArrayList();
+            ArrayList wireSecondaries = new ArrayList();
             // Secondaries must not be null itself; only its elements may be, and a null array
             // throws here.
             for (int i=0; i<local.Secondaries.Length; i++)
             {
-                Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar5 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+                Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireSecondary = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
                 if (local.Secondaries[i] == null)
                 {
-                    wireVar5.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                    wireSecondary.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
                 }
                 else
                 {
-                    wireVar5.setUid(local.Secondaries[i].Uid);
+                    wireSecondary.setUid(local.Secondaries[i].Uid);
                 }
-                wireVar6.Add(wireVar5);
+                wireSecondaries.Add(wireSecondary);
             }
-            wire.setSecondaries(wireVar6);
+            wire.setSecondaries(wireSecondaries);
             wire.setAssociationType(local.AssociationType);
             return wire;
         }
 
-        public static InStructureAssociationInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.InStructureAssociationInfo wire,  PopulateModelClass modelManager)
+        public static InStructureAssociationInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.InStructureAssociationInfo wire,  PopulateModel modelManager)
         {
             InStructureAssociationInfo local = new InStructureAssociationInfo();
             local.PrimaryBOMLine = modelManager.LoadObjectData(wire.getPrimaryBOMLine());
@@ -233,31 +231,31 @@ namespace Teamcenter.Services.Loose.Core
         public static Teamcenter.Schemas.Core._2008_06.Structuremanagement.PrimariesOfInStructureAssociation toWire(PrimariesOfInStructureAssociation local)
         {
             Teamcenter.Schemas.Core._2008_06.Structuremanagement.PrimariesOfInStructureAssociation wire = new Teamcenter.Schemas.Core._2008_06.Structuremanagement.PrimariesOfInStructureAssociation();
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar2 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireSecondary = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.Secondary == null)
             {
-                wireVar2.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wireSecondary.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar2.setUid(local.Secondary.Uid);
+                wireSecondary.setUid(local.Secondary.Uid);
             }
-            wire.setSecondary(wireVar2);
+            wire.setSecondary(wireSecondary);
             wire.setAssociationType(local.AssociationType);
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar4 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wirePrimaryBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.PrimaryBOMLine == null)
             {
-                wireVar4.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wirePrimaryBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar4.setUid(local.PrimaryBOMLine.Uid);
+                wirePrimaryBOMLine.setUid(local.PrimaryBOMLine.Uid);
             }
-            wire.setPrimaryBOMLine(wireVar4);
+            wire.setPrimaryBOMLine(wirePrimaryBOMLine);
             return wire;
         }
 
-        public static PrimariesOfInStructureAssociation toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.PrimariesOfInStructureAssociation wire,  PopulateModelClass modelManager)
+        public static PrimariesOfInStructureAssociation toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.PrimariesOfInStructureAssociation wire,  PopulateModel modelManager)
         {
             PrimariesOfInStructureAssociation local = new PrimariesOfInStructureAssociation();
             local.Secondary = modelManager.LoadObjectData(wire.getSecondary());
@@ -273,47 +271,47 @@ namespace Teamcenter.Services.Loose.Core
         public static Teamcenter.Schemas.Core._2008_06.Structuremanagement.RemoveInStructureAssociationsInfo toWire(RemoveInStructureAssociationsInfo local)
         {
             Teamcenter.Schemas.Core._2008_06.Structuremanagement.RemoveInStructureAssociationsInfo wire = new Teamcenter.Schemas.Core._2008_06.Structuremanagement.RemoveInStructureAssociationsInfo();
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar2 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wirePrimaryBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.PrimaryBOMLine == null)
             {
-                wireVar2.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wirePrimaryBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar2.setUid(local.PrimaryBOMLine.Uid);
+                wirePrimaryBOMLine.setUid(local.PrimaryBOMLine.Uid);
             }
-            wire.setPrimaryBOMLine(wireVar2);
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar3 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            wire.setPrimaryBOMLine(wirePrimaryBOMLine);
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireContextBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.ContextBOMLine == null)
             {
-                wireVar3.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wireContextBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar3.setUid(local.ContextBOMLine.Uid);
+                wireContextBOMLine.setUid(local.ContextBOMLine.Uid);
             }
-            wire.setContextBOMLine(wireVar3);
+            wire.setContextBOMLine(wireContextBOMLine);
 
-            ArrayList wireVar6 = new ArrayList();
+            ArrayList wireSecondaries = new ArrayList();
             for (int i=0; i<local.Secondaries.Length; i++)
             {
-                Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar5 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+                Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireSecondary = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
                 if (local.Secondaries[i] == null)
                 {
-                    wireVar5.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                    wireSecondary.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
                 }
                 else
                 {
-                    wireVar5.setUid(local.Secondaries[i].Uid);
+                    wireSecondary.setUid(local.Secondaries[i].Uid);
                 }
-                wireVar6.Add(wireVar5);
+                wireSecondaries.Add(wireSecondary);
             }
-            wire.setSecondaries(wireVar6);
+            wire.setSecondaries(wireSecondaries);
             wire.setAssociationType(local.AssociationType);
             return wire;
         }
 
-        public static RemoveInStructureAssociationsInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.RemoveInStructureAssociationsInfo wire,  PopulateModelClass modelManager)
+        public static RemoveInStructureAssociationsInfo toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.RemoveInStructureAssociationsInfo wire,  PopulateModel modelManager)
         {
             RemoveInStructureAssociationsInfo local = new RemoveInStructureAssociationsInfo();
             local.PrimaryBOMLine = modelManager.LoadObjectData(wire.getPrimaryBOMLine());
@@ -328,7 +326,7 @@ namespace Teamcenter.Services.Loose.Core
             return local;
         }
 
-        public static RemoveInStructureAssociationsResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.RemoveInStructureAssociationsResponse wire,  PopulateModelClass modelManager)
+        public static RemoveInStructureAssociationsResponse toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.RemoveInStructureAssociationsResponse wire,  PopulateModel modelManager)
         {
             RemoveInStructureAssociationsResponse local = new RemoveInStructureAssociationsResponse();
             local.ServiceData = modelManager.LoadServiceData(wire.getServiceData());
@@ -342,37 +340,37 @@ namespace Teamcenter.Services.Loose.Core
         public static Teamcenter.Schemas.Core._2008_06.Structuremanagement.SecondariesOfInStructureAssociation toWire(SecondariesOfInStructureAssociation local)
         {
             Teamcenter.Schemas.Core._2008_06.Structuremanagement.SecondariesOfInStructureAssociation wire = new Teamcenter.Schemas.Core._2008_06.Structuremanagement.SecondariesOfInStructureAssociation();
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar2 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wirePrimaryBOMLine = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.PrimaryBOMLine == null)
             {
-                wireVar2.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wirePrimaryBOMLine.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                wireVar2.setUid(local.PrimaryBOMLine.Uid);
+                wirePrimaryBOMLine.setUid(local.PrimaryBOMLine.Uid);
             }
-            wire.setPrimaryBOMLine(wireVar2);
+            wire.setPrimaryBOMLine(wirePrimaryBOMLine);
             wire.setAssociationType(local.AssociationType);
 
-            ArrayList wireVar5 = new ArrayList();
+            ArrayList wireSecondaries = new ArrayList();
             for (int i=0; i<local.Secondaries.Length; i++)
             {
-                Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireVar4 = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+                Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireSecondary = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
                 if (local.Secondaries[i] == null)
                 {
-                    wireVar4.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                    wireSecondary.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
                 }
                 else
                 {
-                    wireVar4.setUid(local.Secondaries[i].Uid);
+                    wireSecondary.setUid(local.Secondaries[i].Uid);
                 }
-                wireVar5.Add(wireVar4);
+                wireSecondaries.Add(wireSecondary);
             }
-            wire.setSecondaries(wireVar5);
+            wire.setSecondaries(wireSecondaries);
             return wire;
         }
 
-        public static SecondariesOfInStructureAssociation toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.SecondariesOfInStructureAssociation wire,  PopulateModelClass modelManager)
+        public static SecondariesOfInStructureAssociation toLocal(Teamcenter.Schemas.Core._2008_06.Structuremanagement.SecondariesOfInStructureAssociation wire,  PopulateModel modelManager)
         {
             SecondariesOfInStructureAssociation local = new SecondariesOfInStructureAssociation();
             local.PrimaryBOMLine = modelManager.LoadObjectData(wire.getPrimaryBOMLine());
