@@ -133,7 +133,7 @@ namespace Teamcenter.Services.Loose.Core
         /// </summary>
         public static ArrayList toWireInputTypeNameToLOVOutputMap (IDictionary InputTypeNameToLOVOutputMap)
         {
-            ArrayList listOInputTypeNameToLOVOutputMap = new ArrayList();
+            ArrayList listOfInputTypeNameToLOVOutputMap = new ArrayList();
             // Each dictionary entry becomes one key/value pair object in the returned list; entry
             // order follows the dictionary's enumeration order, which Hashtable does not fix.
             foreach (DictionaryEntry entry in InputTypeNameToLOVOutputMap)
@@ -154,9 +154,9 @@ namespace Teamcenter.Services.Loose.Core
                      list.Add(toWire(mapVal[i]));
                 }
                 mapPair.setValue((ArrayList)list);
-                listOInputTypeNameToLOVOutputMap.Add(mapPair);
+                listOfInputTypeNameToLOVOutputMap.Add(mapPair);
             }
-            return listOInputTypeNameToLOVOutputMap;
+            return listOfInputTypeNameToLOVOutputMap;
         }
         /// <summary>
         /// Convert Map InputTypeNameToLOVOutputMap from Wire to Local type.
@@ -345,7 +345,7 @@ namespace Teamcenter.Services.Loose.Core
         /// </summary>
         public static ArrayList toWireInpoutObjectToLOVAttachmentsMap (IDictionary InpoutObjectToLOVAttachmentsMap)
         {
-            ArrayList listOInpoutObjectToLOVAttachmentsMap = new ArrayList();
+            ArrayList listOfInpoutObjectToLOVAttachmentsMap = new ArrayList();
             foreach (DictionaryEntry entry in InpoutObjectToLOVAttachmentsMap)
             {
                 // Keys must be client ModelObjects; any other key type makes this cast throw.
@@ -368,9 +368,9 @@ namespace Teamcenter.Services.Loose.Core
                      list.Add(toWire(mapVal[i]));
                 }
                 mapPair.setValue((ArrayList)list);
-                listOInpoutObjectToLOVAttachmentsMap.Add(mapPair);
+                listOfInpoutObjectToLOVAttachmentsMap.Add(mapPair);
             }
-            return listOInpoutObjectToLOVAttachmentsMap;
+            return listOfInpoutObjectToLOVAttachmentsMap;
         }
         /// <summary>
         /// Convert Map InpoutObjectToLOVAttachmentsMap from Wire to Local type.
@@ -381,11 +381,10 @@ namespace Teamcenter.Services.Loose.Core
             for (int i = 0; i<wire.Count; i++)
             {
                 Teamcenter.Schemas.Core._2011_06.Lov.InpoutObjectToLOVAttachmentsMap pair = (Teamcenter.Schemas.Core._2011_06.Lov.InpoutObjectToLOVAttachmentsMap)wire[i];
-                Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempMapKey = pair.getKey();
                 // Keys are resolved through the model manager, so the resulting Hashtable is keyed
                 // by client model objects; two wire pairs resolving to the same object make Add
                 // throw an ArgumentException.
-                Teamcenter.Soa.Client.Model.ModelObject mapKey = modelManager.LoadObjectData(tempMapKey);
+                Teamcenter.Soa.Client.Model.ModelObject mapKey = modelManager.LoadObjectData(pair.getKey());
                 IList list = pair.getValue();
                 _2011_06.LOV.LOVAttachment[] mapValue = new _2011_06.LOV.LOVAttachment[list.Count];
                 for (int j = 0;j < list.Count;j++)
@@ -802,7 +801,7 @@ namespace Teamcenter.Services.Loose.Core
         /// </summary>
         public static ArrayList toWirePropertyValues (IDictionary PropertyValues)
         {
-            ArrayList listOPropertyValues = new ArrayList();
+            ArrayList listOfPropertyValues = new ArrayList();
             foreach (DictionaryEntry entry in PropertyValues)
             {
                 object mapKey = entry.Key;
@@ -817,9 +816,9 @@ namespace Teamcenter.Services.Loose.Core
                      list.Add(mapVal[i]);
                 }
                 mapPair.setValue((ArrayList)list);
-                listOPropertyValues.Add(mapPair);
+                listOfPropertyValues.Add(mapPair);
             }
-            return listOPropertyValues;
+            return listOfPropertyValues;
         }
         /// <summary>
         /// Convert PropertyValues from Wire to Local type.
@@ -850,7 +849,7 @@ namespace Teamcenter.Services.Loose.Core
         /// </summary>
         public static ArrayList toWireStringIntMap (IDictionary StringIntMap)
         {
-            ArrayList listOStringIntMap = new ArrayList();
+            ArrayList listOfStringIntMap = new ArrayList();
             foreach (DictionaryEntry entry in StringIntMap)
             {
                 object mapKey = entry.Key;
@@ -860,9 +859,9 @@ namespace Teamcenter.Services.Loose.Core
                 Teamcenter.Schemas.Core._2013_05.Lov.StringIntMap mapPair = new Teamcenter.Schemas.Core._2013_05.Lov.StringIntMap();
                 mapPair.setKey(Convert.ToString(mapKey));
                 mapPair.setValue(mapVal);
-                listOStringIntMap.Add(mapPair);
+                listOfStringIntMap.Add(mapPair);
             }
-            return listOStringIntMap;
+            return listOfStringIntMap;
         }
         /// <summary>
         /// Convert StringIntMap from Wire to Local type.
@@ -886,7 +885,7 @@ namespace Teamcenter.Services.Loose.Core
         /// </summary>
         public static ArrayList toWireStringMap (IDictionary StringMap)
         {
-            ArrayList listOStringMap = new ArrayList();
+            ArrayList listOfStringMap = new ArrayList();
             foreach (DictionaryEntry entry in StringMap)
             {
                 object mapKey = entry.Key;
@@ -896,9 +895,9 @@ namespace Teamcenter.Services.Loose.Core
                 // Values are sent as strings; a null value becomes an empty string through
                 // Convert.ToString.
                 mapPair.setValue(Convert.ToString(mapVal));
-                listOStringMap.Add(mapPair);
+                listOfStringMap.Add(mapPair);
             }
-            return listOStringMap;
+            return listOfStringMap;
         }
         /// <summary>
         /// Convert StringMap from Wire to Local type.
