@@ -74,36 +74,36 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			 System.Collections.ArrayList ListOfRecipients = new System.Collections.ArrayList();
 			 for ( int i = 0; i < local.ListOfRecipients.Length; i++)
 			 {
-				 Teamcenter.Schemas.Soa._2006_03.Base.ModelObject localListOfRecipients = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				 Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireRecipient = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 				 // A null recipient is sent as the null-object UID rather than skipped, so the
 				 // wire list keeps the same length and order as the local array.
 				 if(local.ListOfRecipients[i]==null)
 				 {
-					localListOfRecipients.setUid(NullModelObject.NULL_ID);
+					wireRecipient.setUid(NullModelObject.NULL_ID);
 				 }
 				 else
 				 {
-					localListOfRecipients.setUid(local.ListOfRecipients[i].Uid);
+					wireRecipient.setUid(local.ListOfRecipients[i].Uid);
 				 }
-				 ListOfRecipients.Add(localListOfRecipients);
+				 ListOfRecipients.Add(wireRecipient);
 			 }
 			 wire.setListOfRecipients(ListOfRecipients);
 	
-			 System.Collections.ArrayList sListOfCcRecipients = new System.Collections.ArrayList();
+			 System.Collections.ArrayList ListOfCcRecipients = new System.Collections.ArrayList();
 			 for ( int i = 0; i < local.ListOfCcRecipients.Length; i++)
 			 {
-				 Teamcenter.Schemas.Soa._2006_03.Base.ModelObject localListOfCcRecipients = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				 Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireCcRecipient = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 				 if(local.ListOfCcRecipients[i]==null)
 				 {
-					localListOfCcRecipients.setUid(NullModelObject.NULL_ID);
+					wireCcRecipient.setUid(NullModelObject.NULL_ID);
 				 }
 				 else
 				 {
-					localListOfCcRecipients.setUid(local.ListOfCcRecipients[i].Uid);
+					wireCcRecipient.setUid(local.ListOfCcRecipients[i].Uid);
 				 }
-				 sListOfCcRecipients.Add(localListOfCcRecipients);
+				 ListOfCcRecipients.Add(wireCcRecipient);
 			 }
-			 wire.setListOfCcRecipients(sListOfCcRecipients);
+			 wire.setListOfCcRecipients(ListOfCcRecipients);
 	
 			 System.Collections.ArrayList ListOfExtRecipients = new System.Collections.ArrayList();
 			 for ( int i = 0; i < local.ListOfExtRecipients.Length; i++)
@@ -128,18 +128,18 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			 }
 			 wire.setFmsReadTickets(FmsReadTickets);
 	
-			 Teamcenter.Schemas.Soa._2006_03.Base.ModelObject LocalSender = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			 Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireSender = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			 // A missing sender is likewise encoded as the null-object UID instead of leaving the
 			 // wire field unset.
 			 if(local.Sender==null)
 			 {
-				LocalSender.setUid(NullModelObject.NULL_ID);
+				wireSender.setUid(NullModelObject.NULL_ID);
 			 }
 			 else
 			 {
-				LocalSender.setUid(local.Sender.Uid);
+				wireSender.setUid(local.Sender.Uid);
 			 }
-			wire.setSender(LocalSender);
+			wire.setSender(wireSender);
 	
 			wire.setClientID(local.ClientID);
 	
@@ -166,11 +166,11 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			    local.ListOfRecipients[i] = modelManager.LoadObjectData((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject)ListOfRecipientsTemp[i]);
 			}
 	
-			System.Collections.IList sListOfCcRecipientsTemp=wire.getListOfCcRecipients();
-			local.ListOfCcRecipients = new  Teamcenter.Soa.Client.Model.ModelObject[sListOfCcRecipientsTemp.Count];
-			for ( int i = 0; i < sListOfCcRecipientsTemp.Count; i++)
+			System.Collections.IList ListOfCcRecipientsTemp=wire.getListOfCcRecipients();
+			local.ListOfCcRecipients = new  Teamcenter.Soa.Client.Model.ModelObject[ListOfCcRecipientsTemp.Count];
+			for ( int i = 0; i < ListOfCcRecipientsTemp.Count; i++)
 			{
-			    local.ListOfCcRecipients[i] = modelManager.LoadObjectData((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject)sListOfCcRecipientsTemp[i]);
+			    local.ListOfCcRecipients[i] = modelManager.LoadObjectData((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject)ListOfCcRecipientsTemp[i]);
 			}
 	
 			System.Collections.IList ListOfExtRecipientsTemp=wire.getListOfExtRecipients();
@@ -179,21 +179,21 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			{
 				// Convert.ToString turns a null entry into an empty string, so nulls do not
 				// survive the round trip.
-				local.ListOfExtRecipients[i]=Convert.ToString(ListOfExtRecipientsTemp[i]);;
+				local.ListOfExtRecipients[i]=Convert.ToString(ListOfExtRecipientsTemp[i]);
 			}
 	
 			System.Collections.IList ListOfExtCcRecipientsTemp=wire.getListOfExtCcRecipients();
 			local.ListOfExtCcRecipients = new string[ListOfExtCcRecipientsTemp.Count];
 			for ( int i = 0; i < ListOfExtCcRecipientsTemp.Count; i++)
 			{
-				local.ListOfExtCcRecipients[i]=Convert.ToString(ListOfExtCcRecipientsTemp[i]);;
+				local.ListOfExtCcRecipients[i]=Convert.ToString(ListOfExtCcRecipientsTemp[i]);
 			}
 	
 			System.Collections.IList FmsReadTicketsTemp=wire.getFmsReadTickets();
 			local.FmsReadTickets = new string[FmsReadTicketsTemp.Count];
 			for ( int i = 0; i < FmsReadTicketsTemp.Count; i++)
 			{
-				local.FmsReadTickets[i]=Convert.ToString(FmsReadTicketsTemp[i]);;
+				local.FmsReadTickets[i]=Convert.ToString(FmsReadTicketsTemp[i]);
 			}
 	
 			local.Sender = modelManager.LoadObjectData(wire.getSender());
