@@ -155,14 +155,14 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GroupHierarchyData toWire(Teamcenter.Services.Internal.Loose.Core._2007_01.DataManagement.GroupHierarchyData local)
 		{
 			Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GroupHierarchyData wire = new Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GroupHierarchyData();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject3=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireGroup=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			// A null reference is sent as NullModelObject.NULL_ID, so the wire field always holds
 			// an object with a uid.
 			if (local.Group == null)
-				tempModelObject3.setUid(NullModelObject.NULL_ID);
+				wireGroup.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject3.setUid(local.Group.Uid);
-			wire.setGroup(tempModelObject3);
+				wireGroup.setUid(local.Group.Uid);
+			wire.setGroup(wireGroup);
 			ArrayList SubGroupsList2 = new ArrayList();
 			for(int ii = 0; ii < local.SubGroups.Length; ii++)
 			{
@@ -177,12 +177,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 				SubGroupsList2.Add(SubGroup4);
 			}
 			wire.setSubGroups(SubGroupsList2);
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject1=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireParent=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.Parent == null)
-				tempModelObject1.setUid(NullModelObject.NULL_ID);
+				wireParent.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject1.setUid(local.Parent.Uid);
-			wire.setParent(tempModelObject1);
+				wireParent.setUid(local.Parent.Uid);
+			wire.setParent(wireParent);
 			ArrayList RoleUsersList2 = new ArrayList();
 			for(int ii = 0; ii < local.RoleUsers.Length; ii++)
 			{
@@ -222,12 +222,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.RoleUsers toWire(Teamcenter.Services.Internal.Loose.Core._2007_01.DataManagement.RoleUsers local)
 		{
 			Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.RoleUsers wire = new Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.RoleUsers();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject1=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireRole=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.Role == null)
-				tempModelObject1.setUid(NullModelObject.NULL_ID);
+				wireRole.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject1.setUid(local.Role.Uid);
-			wire.setRole(tempModelObject1);
+				wireRole.setUid(local.Role.Uid);
+			wire.setRole(wireRole);
 			ArrayList UsersList2 = new ArrayList();
 			for(int ii = 0; ii < local.Users.Length; ii++)
 			{
@@ -275,14 +275,14 @@ namespace Teamcenter.Services.Internal.Loose.Core
 				object Key = Entry.Key;                 
 				object Value = Entry.Value;
 				Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GroupHierarchyDataMap MapElement0 = new Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GroupHierarchyDataMap();
-				Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject3=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireKey=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 				// A null key is sent as NULL_ID rather than left out, so the entry still goes out
 				// with its value.
 				if (((Teamcenter.Soa.Client.Model.ModelObject)Key) == null)
-					tempModelObject3.setUid(NullModelObject.NULL_ID);
+					wireKey.setUid(NullModelObject.NULL_ID);
 				else 
-					tempModelObject3.setUid(((Teamcenter.Soa.Client.Model.ModelObject)Key).Uid);
-				MapElement0.setKey(tempModelObject3);
+					wireKey.setUid(((Teamcenter.Soa.Client.Model.ModelObject)Key).Uid);
+				MapElement0.setKey(wireKey);
 				MapElement0.setValue(toWire((Teamcenter.Services.Internal.Loose.Core._2007_01.DataManagement.GroupHierarchyData)Value));
 				List1.Add(MapElement0);
 			}
@@ -320,20 +320,20 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetAttributeValuesInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetAttributeValuesInput();
-				ArrayList tempArray2 = new ArrayList();
+				Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetAttributeValuesInput wireInput=new Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetAttributeValuesInput();
+				ArrayList ClassAttributeValuesList = new ArrayList();
 				for( int ii=0; ii< ClassAttributeValues.Length; ii ++)
 				{
-					tempArray2.Add(toWire(ClassAttributeValues[ii]));
+					ClassAttributeValuesList.Add(toWire(ClassAttributeValues[ii]));
 				}
-				tempStructure3.setClassAttributeValues(tempArray2);
+				wireInput.setClassAttributeValues(ClassAttributeValuesList);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetAttributeValuesResponse);	
 				// Starting at null and then assigning an array tells the sender that
 				// ServiceException is the one fault it should turn into an object.
 				Type[] exceptionTypes=null;
 				exceptionTypes = new Type[1];
 				exceptionTypes[0] = typeof(Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException);
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200701_PORT_NAME, "GetAttributeValues", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200701_PORT_NAME, "GetAttributeValues", wireInput, RespType, exceptionTypes);
 				// The model is locked only after the call returns, so the store is not held during
 				// the network round trip. It stays locked while responses are converted into model
 				// objects and until the finally block.
@@ -374,18 +374,18 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetOrganizationInformationInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetOrganizationInformationInput();
-				ArrayList tempArray2 = new ArrayList();
+				Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetOrganizationInformationInput wireInput=new Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetOrganizationInformationInput();
+				ArrayList OptionsList = new ArrayList();
 				for( int ii=0; ii< Options.Length; ii ++)
 				{
-					tempArray2.Add(toWire(Options[ii]));
+					OptionsList.Add(toWire(Options[ii]));
 				}
-				tempStructure3.setOptions(tempArray2);
+				wireInput.setOptions(OptionsList);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2007_01.Datamanagement.GetOrganizationInformationResponse);	
 				Type[] exceptionTypes=null;
 				exceptionTypes = new Type[1];
 				exceptionTypes[0] = typeof(Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException);
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200701_PORT_NAME, "GetOrganizationInformation", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200701_PORT_NAME, "GetOrganizationInformation", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				if (resObj1 is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)
 					throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)resObj1;
@@ -412,12 +412,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedOutputOccGroup toWire(Teamcenter.Services.Internal.Loose.Core._2007_09.DataManagement.WhereUsedOutputOccGroup local)
 		{
 			Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedOutputOccGroup wire = new Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedOutputOccGroup();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject1=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireInputObject=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.InputObject == null)
-				tempModelObject1.setUid(NullModelObject.NULL_ID);
+				wireInputObject.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject1.setUid(local.InputObject.Uid);
-			wire.setInputObject(tempModelObject1);
+				wireInputObject.setUid(local.InputObject.Uid);
+			wire.setInputObject(wireInputObject);
 			ArrayList InfoList2 = new ArrayList();
 			for(int ii = 0; ii < local.Info.Length; ii++)
 			{
@@ -450,12 +450,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedParentInfoOccGroup toWire(Teamcenter.Services.Internal.Loose.Core._2007_09.DataManagement.WhereUsedParentInfoOccGroup local)
 		{
 			Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedParentInfoOccGroup wire = new Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedParentInfoOccGroup();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject2=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireParentOccGroup=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.ParentOccGroup == null)
-				tempModelObject2.setUid(NullModelObject.NULL_ID);
+				wireParentOccGroup.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject2.setUid(local.ParentOccGroup.Uid);
-			wire.setParentOccGroup(tempModelObject2);
+				wireParentOccGroup.setUid(local.ParentOccGroup.Uid);
+			wire.setParentOccGroup(wireParentOccGroup);
 			wire.setLevel(local.Level);
 			return wire;
 		}
@@ -499,7 +499,7 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedOccGroupInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedOccGroupInput();
+				Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedOccGroupInput wireInput=new Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedOccGroupInput();
 				ArrayList ObjectsList2 = new ArrayList();
 				for(int ii = 0; ii < Objects.Length; ii++)
 				{
@@ -512,22 +512,22 @@ namespace Teamcenter.Services.Internal.Loose.Core
 						Objects4.setUid(Objects[ii].Uid);
 					ObjectsList2.Add(Objects4);
 				}
-				tempStructure3.setObjects(ObjectsList2);
-				tempStructure3.setNumLevels(NumLevels);
-				tempStructure3.setWhereUsedPrecise(WhereUsedPrecise);
-				Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject4=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				wireInput.setObjects(ObjectsList2);
+				wireInput.setNumLevels(NumLevels);
+				wireInput.setWhereUsedPrecise(WhereUsedPrecise);
+				Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireRule=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 				// A null Rule is sent as NULL_ID. The operation description says the server then
 				// uses a default minimum effective rule.
 				if (Rule == null)
-					tempModelObject4.setUid(NullModelObject.NULL_ID);
+					wireRule.setUid(NullModelObject.NULL_ID);
 				else 
-					tempModelObject4.setUid(Rule.Uid);
-				tempStructure3.setRule(tempModelObject4);
+					wireRule.setUid(Rule.Uid);
+				wireInput.setRule(wireRule);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2007_09.Datamanagement.WhereUsedResponseOccGroup);	
 				// No fault types are declared for this operation, so the result is cast straight
 				// to the response type with no ServiceException check.
 				Type[] exceptionTypes=null;
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200709_PORT_NAME, "WhereUsedOccGroup", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200709_PORT_NAME, "WhereUsedOccGroup", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				// An exception-typed result would make this cast throw InvalidCastException,
 				// because no fault check comes before it.
@@ -554,12 +554,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		{
 			Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateRelationsOutput wire = new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateRelationsOutput();
 			wire.setClientId(local.ClientId);
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject1=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireRelation=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.Relation == null)
-				tempModelObject1.setUid(NullModelObject.NULL_ID);
+				wireRelation.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject1.setUid(local.Relation.Uid);
-			wire.setRelation(tempModelObject1);
+				wireRelation.setUid(local.Relation.Uid);
+			wire.setRelation(wireRelation);
 			return wire;
 		}
 
@@ -655,18 +655,18 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandOutputNode toWire(Teamcenter.Services.Internal.Loose.Core._2008_06.DataManagement.MultiRelationMultiLevelExpandOutputNode local)
 		{
 			Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandOutputNode wire = new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandOutputNode();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject1=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireCurrentObject=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.CurrentObject == null)
-				tempModelObject1.setUid(NullModelObject.NULL_ID);
+				wireCurrentObject.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject1.setUid(local.CurrentObject.Uid);
-			wire.setCurrentObject(tempModelObject1);
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject2=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				wireCurrentObject.setUid(local.CurrentObject.Uid);
+			wire.setCurrentObject(wireCurrentObject);
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireRelation=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.Relation == null)
-				tempModelObject2.setUid(NullModelObject.NULL_ID);
+				wireRelation.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject2.setUid(local.Relation.Uid);
-			wire.setRelation(tempModelObject2);
+				wireRelation.setUid(local.Relation.Uid);
+			wire.setRelation(wireRelation);
 			ArrayList RelAndChildNodesList2 = new ArrayList();
 			for(int ii = 0; ii < local.RelAndChildNodes.Length; ii++)
 			{
@@ -712,12 +712,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelMultiLevelExpandInput toWire(Teamcenter.Services.Internal.Loose.Core._2008_06.DataManagement.MultiRelMultiLevelExpandInput local)
 		{
 			Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelMultiLevelExpandInput wire = new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelMultiLevelExpandInput();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject1=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireObject=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.Object == null)
-				tempModelObject1.setUid(NullModelObject.NULL_ID);
+				wireObject.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject1.setUid(local.Object.Uid);
-			wire.setObject(tempModelObject1);
+				wireObject.setUid(local.Object.Uid);
+			wire.setObject(wireObject);
 			ArrayList RelationshipsList2 = new ArrayList();
 			for(int ii = 0; ii < local.Relationships.Length; ii++)
 			{
@@ -752,24 +752,24 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.Relationship wire = new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.Relationship();
 			wire.setClientId(local.ClientId);
 			wire.setRelationType(local.RelationType);
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject3=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wirePrimaryObject=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.PrimaryObject == null)
-				tempModelObject3.setUid(NullModelObject.NULL_ID);
+				wirePrimaryObject.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject3.setUid(local.PrimaryObject.Uid);
-			wire.setPrimaryObject(tempModelObject3);
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject2=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				wirePrimaryObject.setUid(local.PrimaryObject.Uid);
+			wire.setPrimaryObject(wirePrimaryObject);
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireSecondaryObject=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.SecondaryObject == null)
-				tempModelObject2.setUid(NullModelObject.NULL_ID);
+				wireSecondaryObject.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject2.setUid(local.SecondaryObject.Uid);
-			wire.setSecondaryObject(tempModelObject2);
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject1=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				wireSecondaryObject.setUid(local.SecondaryObject.Uid);
+			wire.setSecondaryObject(wireSecondaryObject);
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireUserData=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.UserData == null)
-				tempModelObject1.setUid(NullModelObject.NULL_ID);
+				wireUserData.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject1.setUid(local.UserData.Uid);
-			wire.setUserData(tempModelObject1);
+				wireUserData.setUid(local.UserData.Uid);
+			wire.setUserData(wireUserData);
 			return wire;
 		}
 
@@ -806,22 +806,22 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.ReviseObjectInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.ReviseObjectInput();
-				ArrayList tempArray2 = new ArrayList();
+				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.ReviseObjectInput wireInput=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.ReviseObjectInput();
+				ArrayList InfoList = new ArrayList();
 				for( int ii=0; ii< Info.Length; ii ++)
 				{
 					// ReviseInfo belongs to the public Loose.Core namespace, so its converter is
 					// called on that stub by its full name.
-					tempArray2.Add(Teamcenter.Services.Loose.Core.DataManagementRestBindingStub.toWire(Info[ii]));
+					InfoList.Add(Teamcenter.Services.Loose.Core.DataManagementRestBindingStub.toWire(Info[ii]));
 				}
-				tempStructure3.setInfo(tempArray2);
-				tempStructure3.setDeepCopyRequired(DeepCopyRequired);
+				wireInput.setInfo(InfoList);
+				wireInput.setDeepCopyRequired(DeepCopyRequired);
 				Type RespType = typeof(Teamcenter.Schemas.Core._2008_06.Datamanagement.ReviseResponse2);	
 				Type[] exceptionTypes=null;
 				// No fault types are declared. The result is cast directly and converted with the
 				// public Loose.Core stub, because the response is a Core 2008-06 type and not an
 				// internal one.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "ReviseObject", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "ReviseObject", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				Teamcenter.Schemas.Core._2008_06.Datamanagement.ReviseResponse2 soapRes2=(Teamcenter.Schemas.Core._2008_06.Datamanagement.ReviseResponse2)resObj1;
 				// The response is converted with the public stub's toLocal, which matches the Core
@@ -857,21 +857,21 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SaveAsNewItemObjectInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SaveAsNewItemObjectInput();
-				ArrayList tempArray2 = new ArrayList();
+				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SaveAsNewItemObjectInput wireInput=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SaveAsNewItemObjectInput();
+				ArrayList InfoList = new ArrayList();
 				for( int ii=0; ii< Info.Length; ii ++)
 				{
 					// SaveAsNewItemInfo belongs to the public Loose.Core namespace, so its
 					// converter comes from that stub.
-					tempArray2.Add(Teamcenter.Services.Loose.Core.DataManagementRestBindingStub.toWire(Info[ii]));
+					InfoList.Add(Teamcenter.Services.Loose.Core.DataManagementRestBindingStub.toWire(Info[ii]));
 				}
-				tempStructure3.setInfo(tempArray2);
-				tempStructure3.setDeepCopyRequired(DeepCopyRequired);
+				wireInput.setInfo(InfoList);
+				wireInput.setDeepCopyRequired(DeepCopyRequired);
 				Type RespType = typeof(Teamcenter.Schemas.Core._2008_06.Datamanagement.SaveAsNewItemResponse2);	
 				Type[] exceptionTypes=null;
 				// No fault types are declared, so a failure has no ServiceException check before
 				// the cast below.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "SaveAsNewItemObject", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "SaveAsNewItemObject", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				Teamcenter.Schemas.Core._2008_06.Datamanagement.SaveAsNewItemResponse2 soapRes2=(Teamcenter.Schemas.Core._2008_06.Datamanagement.SaveAsNewItemResponse2)resObj1;
 				Teamcenter.Services.Loose.Core._2008_06.DataManagement.SaveAsNewItemResponse2 ret = Teamcenter.Services.Loose.Core.DataManagementRestBindingStub.toLocal(soapRes2, modelManager);
@@ -903,18 +903,18 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateCachedRelationsInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateCachedRelationsInput();
-				ArrayList tempArray2 = new ArrayList();
+				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateCachedRelationsInput wireInput=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateCachedRelationsInput();
+				ArrayList InputList = new ArrayList();
 				for( int ii=0; ii< Input.Length; ii ++)
 				{
-					tempArray2.Add(toWire(Input[ii]));
+					InputList.Add(toWire(Input[ii]));
 				}
-				tempStructure3.setInput(tempArray2);
+				wireInput.setInput(InputList);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateRelationsResponse);	
 				Type[] exceptionTypes=null;
 				// No fault types are declared. Any result that is not a CreateRelationsResponse
 				// makes the cast below throw.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "CreateCachedRelations", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "CreateCachedRelations", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateRelationsResponse soapRes2=(Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.CreateRelationsResponse)resObj1;
 				Teamcenter.Services.Internal.Loose.Core._2008_06.DataManagement.CreateRelationsResponse ret = toLocal(soapRes2, modelManager);
@@ -942,13 +942,13 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandInput tempStructure2=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandInput();
+				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandInput wireInput=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandInput();
 				// Only one input structure is sent, so the response holds a single tree of found
 				// objects and not an array of them.
-				tempStructure2.setInput(toWire(Input));
+				wireInput.setInput(toWire(Input));
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandResponse);	
 				Type[] exceptionTypes=null;
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "MultiRelationMultiLevelExpand", tempStructure2, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "MultiRelationMultiLevelExpand", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandResponse soapRes1=(Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.MultiRelationMultiLevelExpandResponse)resObj1;
 				Teamcenter.Services.Internal.Loose.Core._2008_06.DataManagement.MultiRelationMultiLevelExpandResponse ret = toLocal(soapRes1, modelManager);
@@ -975,13 +975,13 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SetDefaultProjectForProjectMembersInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SetDefaultProjectForProjectMembersInput();
-				Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject2=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+				Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SetDefaultProjectForProjectMembersInput wireInput=new Teamcenter.Schemas.Internal.Core._2008_06.Datamanagement.SetDefaultProjectForProjectMembersInput();
+				Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireProject=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 				if (Project == null)
-					tempModelObject2.setUid(NullModelObject.NULL_ID);
+					wireProject.setUid(NullModelObject.NULL_ID);
 				else 
-					tempModelObject2.setUid(Project.Uid);
-				tempStructure3.setProject(tempModelObject2);
+					wireProject.setUid(Project.Uid);
+				wireInput.setProject(wireProject);
 				ArrayList ProjectMembersList2 = new ArrayList();
 				for(int ii = 0; ii < ProjectMembers.Length; ii++)
 				{
@@ -994,12 +994,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 						ProjectMembers4.setUid(ProjectMembers[ii].Uid);
 					ProjectMembersList2.Add(ProjectMembers4);
 				}
-				tempStructure3.setProjectMembers(ProjectMembersList2);
+				wireInput.setProjectMembers(ProjectMembersList2);
 				Type RespType = typeof(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData);	
 				Type[] exceptionTypes=null;
 				// The response is a bare ServiceData, so LoadServiceData is the only conversion
 				// needed.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "SetDefaultProjectForProjectMembers", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_200806_PORT_NAME, "SetDefaultProjectForProjectMembers", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				Teamcenter.Schemas.Soa._2006_03.Base.ServiceData soapRes1=(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData)resObj1;
 				Teamcenter.Soa.Client.Model.ServiceData ret = modelManager.LoadServiceData(soapRes1);
@@ -1063,12 +1063,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2010_04.Datamanagement.GetSubscribableTypesAndSubTypesInput tempStructure2=new Teamcenter.Schemas.Internal.Core._2010_04.Datamanagement.GetSubscribableTypesAndSubTypesInput();
-				tempStructure2.setChildTypeOption(ChildTypeOption);
+				Teamcenter.Schemas.Internal.Core._2010_04.Datamanagement.GetSubscribableTypesAndSubTypesInput wireInput=new Teamcenter.Schemas.Internal.Core._2010_04.Datamanagement.GetSubscribableTypesAndSubTypesInput();
+				wireInput.setChildTypeOption(ChildTypeOption);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2010_04.Datamanagement.GetSubscribableTypesAndSubtypesResponse);	
 				Type[] exceptionTypes=null;
 				// Only the child-type option is sent, and it is passed through exactly as given.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201004_PORT_NAME, "GetSubscribableTypesAndSubTypes", tempStructure2, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201004_PORT_NAME, "GetSubscribableTypesAndSubTypes", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				Teamcenter.Schemas.Internal.Core._2010_04.Datamanagement.GetSubscribableTypesAndSubtypesResponse soapRes1=(Teamcenter.Schemas.Internal.Core._2010_04.Datamanagement.GetSubscribableTypesAndSubtypesResponse)resObj1;
 				Teamcenter.Services.Internal.Loose.Core._2010_04.DataManagement.GetSubscribableTypesAndSubtypesResponse ret = toLocal(soapRes1, modelManager);
@@ -1124,12 +1124,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.DatasetFileInfo toWire(Teamcenter.Services.Internal.Loose.Core._2010_09.DataManagement.DatasetFileInfo local)
 		{
 			Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.DatasetFileInfo wire = new Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.DatasetFileInfo();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject3=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireDataset=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.Dataset == null)
-				tempModelObject3.setUid(NullModelObject.NULL_ID);
+				wireDataset.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject3.setUid(local.Dataset.Uid);
-			wire.setDataset(tempModelObject3);
+				wireDataset.setUid(local.Dataset.Uid);
+			wire.setDataset(wireDataset);
 			wire.setReferenceFileTicket(local.ReferenceFileTicket);
 			return wire;
 		}
@@ -1285,19 +1285,19 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.GetDatasetFilesInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.GetDatasetFilesInput();
-				ArrayList tempArray2 = new ArrayList();
+				Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.GetDatasetFilesInput wireInput=new Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.GetDatasetFilesInput();
+				ArrayList InputsList = new ArrayList();
 				for( int ii=0; ii< Inputs.Length; ii ++)
 				{
-					tempArray2.Add(toWire(Inputs[ii]));
+					InputsList.Add(toWire(Inputs[ii]));
 				}
-				tempStructure3.setInputs(tempArray2);
-				tempStructure3.setRetrieveFiles(RetrieveFiles);
+				wireInput.setInputs(InputsList);
+				wireInput.setRetrieveFiles(RetrieveFiles);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.DatasetFilesResponse);	
 				Type[] exceptionTypes=null;
 				// RetrieveFiles is sent next to the queries and applies to every input in the same
 				// request.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201009_PORT_NAME, "GetDatasetFiles", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201009_PORT_NAME, "GetDatasetFiles", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.DatasetFilesResponse soapRes2=(Teamcenter.Schemas.Internal.Core._2010_09.Datamanagement.DatasetFilesResponse)resObj1;
 				Teamcenter.Services.Internal.Loose.Core._2010_09.DataManagement.DatasetFilesResponse ret = toLocal(soapRes2, modelManager);
@@ -1370,19 +1370,19 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		public static Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.ViewerData toWire(Teamcenter.Services.Internal.Loose.Core._2012_02.DataManagement.ViewerData local)
 		{
 			Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.ViewerData wire = new Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.ViewerData();
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject4=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireInputObj=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.InputObj == null)
-				tempModelObject4.setUid(NullModelObject.NULL_ID);
+				wireInputObj.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject4.setUid(local.InputObj.Uid);
-			wire.setInputObj(tempModelObject4);
+				wireInputObj.setUid(local.InputObj.Uid);
+			wire.setInputObj(wireInputObj);
 			wire.setViewerID(local.ViewerID);
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject2=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireViewableObj=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.ViewableObj == null)
-				tempModelObject2.setUid(NullModelObject.NULL_ID);
+				wireViewableObj.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject2.setUid(local.ViewableObj.Uid);
-			wire.setViewableObj(tempModelObject2);
+				wireViewableObj.setUid(local.ViewableObj.Uid);
+			wire.setViewableObj(wireViewableObj);
 			ArrayList TraversalList2 = new ArrayList();
 			for(int ii = 0; ii < local.Traversal.Length; ii++)
 			{
@@ -1449,7 +1449,7 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.GetViewableDataInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.GetViewableDataInput();
+				Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.GetViewableDataInput wireInput=new Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.GetViewableDataInput();
 				ArrayList InputList2 = new ArrayList();
 				for(int ii = 0; ii < Input.Length; ii++)
 				{
@@ -1462,21 +1462,21 @@ namespace Teamcenter.Services.Internal.Loose.Core
 						Input4.setUid(Input[ii].Uid);
 					InputList2.Add(Input4);
 				}
-				tempStructure3.setInput(InputList2);
+				wireInput.setInput(InputList2);
 				ArrayList ConfiguredViewerIDsList2=new ArrayList();
 				for(int ii = 0; ii < ConfiguredViewerIDs.Length; ii++)
 				{
 					ConfiguredViewerIDsList2.Add(ConfiguredViewerIDs[ii]);
 				}
-				tempStructure3.setConfiguredViewerIDs(ConfiguredViewerIDsList2);
-				tempStructure3.setViewerConfigKey(ViewerConfigKey);
+				wireInput.setConfiguredViewerIDs(ConfiguredViewerIDsList2);
+				wireInput.setViewerConfigKey(ViewerConfigKey);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2012_02.Datamanagement.GetViewableDataResponse);	
 				Type[] exceptionTypes=null;
 				exceptionTypes = new Type[1];
 				exceptionTypes[0] = typeof(Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException);
 				// This operation declares ServiceException, so it can come back as the result
 				// object.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201202_PORT_NAME, "GetViewableData", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201202_PORT_NAME, "GetViewableData", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				// The declared fault is rethrown before the cast to the response type.
 				if (resObj1 is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)
@@ -1535,12 +1535,12 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			wire.setCreateData(toWire(local.CreateData));
 			wire.setDataToBeRelated(toWirePropertyValues(local.DataToBeRelated));
 			wire.setWorkflowData(toWirePropertyValues(local.WorkflowData));
-			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tempModelObject5=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+			Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireTargetObject=new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
 			if (local.TargetObject == null)
-				tempModelObject5.setUid(NullModelObject.NULL_ID);
+				wireTargetObject.setUid(NullModelObject.NULL_ID);
 			else 
-				tempModelObject5.setUid(local.TargetObject.Uid);
-			wire.setTargetObject(tempModelObject5);
+				wireTargetObject.setUid(local.TargetObject.Uid);
+			wire.setTargetObject(wireTargetObject);
 			wire.setPasteProp(local.PasteProp);
 			return wire;
 		}
@@ -1734,20 +1734,20 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			try
 			{
 				restSender.PushRequestId();
-				Teamcenter.Schemas.Internal.Core._2012_10.Datamanagement.CreateRelateAndSubmitObjectsInput tempStructure3=new Teamcenter.Schemas.Internal.Core._2012_10.Datamanagement.CreateRelateAndSubmitObjectsInput();
-				ArrayList tempArray2 = new ArrayList();
+				Teamcenter.Schemas.Internal.Core._2012_10.Datamanagement.CreateRelateAndSubmitObjectsInput wireInput=new Teamcenter.Schemas.Internal.Core._2012_10.Datamanagement.CreateRelateAndSubmitObjectsInput();
+				ArrayList InputsList = new ArrayList();
 				for( int ii=0; ii< Inputs.Length; ii ++)
 				{
-					tempArray2.Add(toWire(Inputs[ii]));
+					InputsList.Add(toWire(Inputs[ii]));
 				}
-				tempStructure3.setInputs(tempArray2);
+				wireInput.setInputs(InputsList);
 				Type RespType = typeof(Teamcenter.Schemas.Internal.Core._2012_10.Datamanagement.CreateResponse2);	
 				Type[] exceptionTypes=null;
 				exceptionTypes = new Type[1];
 				exceptionTypes[0] = typeof(Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException);
 				// This operation declares ServiceException, and the fault is rethrown below before
 				// conversion.
-				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201210_PORT_NAME, "CreateRelateAndSubmitObjects", tempStructure3, RespType, exceptionTypes);
+				object resObj1 = restSender.Invoke(DATAMANAGEMENT_201210_PORT_NAME, "CreateRelateAndSubmitObjects", wireInput, RespType, exceptionTypes);
 				modelManager.LockModel();
 				// A ServiceException result is rethrown here, so the cast below only sees a
 				// CreateResponse2.
