@@ -9,7 +9,6 @@ namespace Teamcenter.Services.Internal.Loose.Core
 	using Teamcenter.Soa.Internal.Stub.Client;
 	using Teamcenter.Soa.Internal.Client.Model;
 
-	using Saaj = System.Xml;
 	using Teamcenter.Schemas.Soa._2006_03.Base;
 	using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 	using Teamcenter.Schemas.Internal.Core._2007_06.Projectlevelsecurity;
@@ -296,10 +295,6 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			return local;
 		}
 
-		//================================================
-		// REST API Call #1 of 5.
-		//================================================
-
 		public override Teamcenter.Services.Internal.Loose.Core._2007_06.ProjectLevelSecurity.GetFilteredProjectDataResponse GetFilteredProjectData(Teamcenter.Services.Internal.Loose.Core._2007_06.ProjectLevelSecurity.GetFilteredProjectDataInputData[] Input)
 		{
 		    try
@@ -358,10 +353,6 @@ namespace Teamcenter.Services.Internal.Loose.Core
 		    }
 		}
 
-		//================================================
-		// REST API Call #2 of 5.
-		//================================================
-
 		[Obsolete("As of Teamcenter 8.2, use the getProjectsSmartFolderHierarchy2 operation.", false)]
 		public override Teamcenter.Services.Internal.Loose.Core._2007_06.ProjectLevelSecurity.ProjectSmartFolderHierarchyOutputResponse GetProjectsSmartFolderHierarchy(string[] ProjectIDs)
 		{
@@ -403,10 +394,6 @@ namespace Teamcenter.Services.Internal.Loose.Core
                 modelManager.UnlockModel();
 		    }
 		}
-
-		//================================================
-		// REST API Call #3 of 5.
-		//================================================
 
 		public override Teamcenter.Services.Internal.Loose.Core._2007_06.ProjectLevelSecurity.TopLevelHierarchyOutputResponse GetTopLevelSmartFolderHierarchy()
 		{
@@ -528,10 +515,6 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			return local;
 		}
 
-		//================================================
-		// REST API Call #4 of 5.
-		//================================================
-
 		public override Teamcenter.Services.Internal.Loose.Core._2010_04.ProjectLevelSecurity.ProjectSmartFolderHierarchyOutputResponse2 GetProjectsSmartFolderHierarchy2(string[] ProjectIDs)
 		{
 		    try
@@ -620,10 +603,6 @@ namespace Teamcenter.Services.Internal.Loose.Core
 			}
 			return local;
 		}
-
-		//================================================
-		// REST API Call #5 of 5.
-		//================================================
 
 		public override Teamcenter.Services.Internal.Loose.Core._2013_05.ProjectLevelSecurity.GetFilteredProjectObjectsResponse GetFilteredObjectsInProject(Teamcenter.Services.Internal.Loose.Core._2007_06.ProjectLevelSecurity.GetFilteredProjectDataInputData[] Input)
 		{
