@@ -52,10 +52,6 @@ namespace Teamcenter.Soa.Client.Model
 
 namespace Teamcenter.Soa.Internal.Client.Model
 {
-    public static class TcCommon
-    {
-    }
-
     /// <summary>Turns wire objects into client objects through the store.</summary>
     public class PopulateModel : ModelManager
     {

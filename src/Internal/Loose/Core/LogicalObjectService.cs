@@ -3,7 +3,6 @@ using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Internal.Client;
-using TcCommon = Teamcenter.Soa.Internal.Client.Model.TcCommon;
 using Teamcenter.Soa.Internal.Client.Model;
 
 using _2017_11LO = Teamcenter.Services.Internal.Loose.Core._2017_11.LogicalObject;

@@ -1,7 +1,6 @@
 using System;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Internal.Client;
-using TcCommon = Teamcenter.Soa.Internal.Client.Model.TcCommon;
 using Teamcenter.Soa.Internal.Client.Model;
 
 using _2017_11Type = Teamcenter.Services.Internal.Loose.Core._2017_11.Type;
