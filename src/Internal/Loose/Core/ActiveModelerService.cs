@@ -6,8 +6,6 @@ using Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Services.Internal.Loose.Core
 {
-    using SoaConstants = Teamcenter.Soa.SoaConstants;
-
     public abstract class ActiveModelerService : Teamcenter.Services.Internal.Loose.Core._2020_01.ActiveModeler.ActiveModeler
     {
         /// <summary>
