@@ -30,28 +30,28 @@ public class DispatcherManagementRestBindingStub : DispatcherManagementService
         Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.CreateDatasetOfVersionArgs result = new Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.CreateDatasetOfVersionArgs();
         // A fresh wire ModelObject is built for each field. Only the Uid is carried across, and no
         // other property of the local object reaches the wire.
-        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjCreateDatasetOfVersionArgs_gId = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireItemRevision = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
         if (local.ItemRevision == null)
         {
-            nULLmdlObjCreateDatasetOfVersionArgs_gId.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+            wireItemRevision.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
         }
         else
         {
-            nULLmdlObjCreateDatasetOfVersionArgs_gId.setUid(local.ItemRevision.Uid);
+            wireItemRevision.setUid(local.ItemRevision.Uid);
         }
-        result.setItemRevision(nULLmdlObjCreateDatasetOfVersionArgs_gId);
+        result.setItemRevision(wireItemRevision);
         result.setDatasetName(local.DatasetName);
         result.setTypeName(local.TypeName);
-        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjCreateDatasetOfVersionArgs_tool = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireTool = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
         if (local.Tool == null)
         {
-            nULLmdlObjCreateDatasetOfVersionArgs_tool.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+            wireTool.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
         }
         else
         {
-            nULLmdlObjCreateDatasetOfVersionArgs_tool.setUid(local.Tool.Uid);
+            wireTool.setUid(local.Tool.Uid);
         }
-        result.setTool(nULLmdlObjCreateDatasetOfVersionArgs_tool);
+        result.setTool(wireTool);
         result.setVersion(local.Version);
         return result;
     }
@@ -95,16 +95,16 @@ public class DispatcherManagementRestBindingStub : DispatcherManagementService
     public static Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.InsertDatasetVersionArgs toWire(Teamcenter.Services.Internal.Loose.Core._2008_06.DispatcherManagement.InsertDatasetVersionArgs local)
     {
         Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.InsertDatasetVersionArgs result = new Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.InsertDatasetVersionArgs();
-        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjInsertDatasetVersionArgs_dataset = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireDataset = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
         if (local.Dataset == null)
         {
-            nULLmdlObjInsertDatasetVersionArgs_dataset.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+            wireDataset.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
         }
         else
         {
-            nULLmdlObjInsertDatasetVersionArgs_dataset.setUid(local.Dataset.Uid);
+            wireDataset.setUid(local.Dataset.Uid);
         }
-        result.setDataset(nULLmdlObjInsertDatasetVersionArgs_dataset);
+        result.setDataset(wireDataset);
         result.setVersionNumber(local.VersionNumber);
         return result;
     }
@@ -138,16 +138,16 @@ public class DispatcherManagementRestBindingStub : DispatcherManagementService
     {
         Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.InternalDataFiles result = new Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.InternalDataFiles();
         result.setKey(local.Key);
-        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjInternalDataFiles_file = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireFile = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
         if (local.File == null)
         {
-            nULLmdlObjInternalDataFiles_file.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+            wireFile.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
         }
         else
         {
-            nULLmdlObjInternalDataFiles_file.setUid(local.File.Uid);
+            wireFile.setUid(local.File.Uid);
         }
-        result.setFile(nULLmdlObjInternalDataFiles_file);
+        result.setFile(wireFile);
         return result;
     }
     public static Teamcenter.Services.Internal.Loose.Core._2008_06.DispatcherManagement.InternalDataFiles toLocal(Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.InternalDataFiles wire, Teamcenter.Soa.Internal.Client.Model.PopulateModel modelManager)
@@ -210,16 +210,16 @@ public class DispatcherManagementRestBindingStub : DispatcherManagementService
         // three-element array with a null in the middle still sends three entries.
         for (int ii = 0; ii < local.PrimaryObjects.Length; ii++)
         {
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjQueryDispatcherRequestsArgs_primaryObjects_o_ = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wirePrimaryObject = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.PrimaryObjects[ii] == null)
             {
-                nULLmdlObjQueryDispatcherRequestsArgs_primaryObjects_o_.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wirePrimaryObject.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                nULLmdlObjQueryDispatcherRequestsArgs_primaryObjects_o_.setUid(local.PrimaryObjects[ii].Uid);
+                wirePrimaryObject.setUid(local.PrimaryObjects[ii].Uid);
             }
-            primaryObjectsList.Add(nULLmdlObjQueryDispatcherRequestsArgs_primaryObjects_o_);
+            primaryObjectsList.Add(wirePrimaryObject);
         }
         result.setPrimaryObjects(primaryObjectsList);
         ArrayList taskIDList = new ArrayList();
@@ -301,16 +301,16 @@ public class DispatcherManagementRestBindingStub : DispatcherManagementService
         ArrayList queriedRequestsList = new ArrayList();
         for (int ii = 0; ii < local.QueriedRequests.Length; ii++)
         {
-            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjQueryDispatcherRequestsOutput_queriedRequests_o_ = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+            Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireQueriedRequest = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
             if (local.QueriedRequests[ii] == null)
             {
-                nULLmdlObjQueryDispatcherRequestsOutput_queriedRequests_o_.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+                wireQueriedRequest.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
             }
             else
             {
-                nULLmdlObjQueryDispatcherRequestsOutput_queriedRequests_o_.setUid(local.QueriedRequests[ii].Uid);
+                wireQueriedRequest.setUid(local.QueriedRequests[ii].Uid);
             }
-            queriedRequestsList.Add(nULLmdlObjQueryDispatcherRequestsOutput_queriedRequests_o_);
+            queriedRequestsList.Add(wireQueriedRequest);
         }
         result.setQueriedRequests(queriedRequestsList);
         return result;
@@ -350,16 +350,16 @@ public class DispatcherManagementRestBindingStub : DispatcherManagementService
     public static Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.UpdateDispatcherRequestArgs toWire(Teamcenter.Services.Internal.Loose.Core._2008_06.DispatcherManagement.UpdateDispatcherRequestArgs local)
     {
         Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.UpdateDispatcherRequestArgs result = new Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.UpdateDispatcherRequestArgs();
-        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjUpdateDispatcherRequestArgs_requestToUpdate = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireRequestToUpdate = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
         if (local.RequestToUpdate == null)
         {
-            nULLmdlObjUpdateDispatcherRequestArgs_requestToUpdate.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+            wireRequestToUpdate.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
         }
         else
         {
-            nULLmdlObjUpdateDispatcherRequestArgs_requestToUpdate.setUid(local.RequestToUpdate.Uid);
+            wireRequestToUpdate.setUid(local.RequestToUpdate.Uid);
         }
-        result.setRequestToUpdate(nULLmdlObjUpdateDispatcherRequestArgs_requestToUpdate);
+        result.setRequestToUpdate(wireRequestToUpdate);
         result.setCurrentState(local.CurrentState);
         result.setNextState(local.NextState);
         result.setType(local.Type);
@@ -410,16 +410,16 @@ public class DispatcherManagementRestBindingStub : DispatcherManagementService
     public static Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.UpdateDispatcherRequestOutput toWire(Teamcenter.Services.Internal.Loose.Core._2008_06.DispatcherManagement.UpdateDispatcherRequestOutput local)
     {
         Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.UpdateDispatcherRequestOutput result = new Teamcenter.Schemas.Internal.Core._2008_06.Dispatchermanagement.UpdateDispatcherRequestOutput();
-        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject nULLmdlObjUpdateDispatcherRequestOutput_requestUpdated = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelObject wireRequestUpdated = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject();
         if (local.RequestUpdated == null)
         {
-            nULLmdlObjUpdateDispatcherRequestOutput_requestUpdated.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
+            wireRequestUpdated.setUid(Teamcenter.Soa.Client.Model.NullModelObject.NULL_ID);
         }
         else
         {
-            nULLmdlObjUpdateDispatcherRequestOutput_requestUpdated.setUid(local.RequestUpdated.Uid);
+            wireRequestUpdated.setUid(local.RequestUpdated.Uid);
         }
-        result.setRequestUpdated(nULLmdlObjUpdateDispatcherRequestOutput_requestUpdated);
+        result.setRequestUpdated(wireRequestUpdated);
         result.setWasRequestUpdated(local.WasRequestUpdated);
         return result;
     }
