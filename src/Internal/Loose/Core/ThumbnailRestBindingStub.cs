@@ -231,7 +231,7 @@ namespace Teamcenter.Services.Internal.Loose.Core
                     if(mapKey == null)
                         mapKeyObject.setUid(NullModelObject.NULL_ID);
                     else
-                        mapKeyObject.setUid((System.String)((ModelObject)mapKey).Uid);                
+                        mapKeyObject.setUid(((ModelObject)mapKey).Uid);
                     wire.setKey(mapKeyObject);
                     // Tickets are appended to the list the wire entry already holds, then that
                     // same list is set back.
